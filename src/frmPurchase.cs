@@ -56,10 +56,28 @@ namespace AudioLooper
         {
             if (msgtype == DisplayMessageType1.License_Expired)
             {
-                label1.Text = Localizer.Decrypt(Images.TrialVersionExpired);
+                ShowExpired();
             }
 
             Msg = msgtype;
+        }
+
+        /// <summary>
+        /// The expired text and layout, shared by both constructors that take License_Expired and
+        /// by a trial that has run out.
+        /// </summary>
+        private void ShowExpired()
+        {
+            label1.Text = Localizer.Decrypt(Images.TrialVersionExpired);
+
+            this.button3.Enabled = false;
+            this.button3.Visible = false;
+            this.label8.Visible = false;
+            this.timer3.Enabled = false;
+
+            this.not.Visible = true;
+            this.not.Left = this.button3.Left;
+            this.not.Top = this.button3.Top;
         }
 
         /// <summary>
@@ -76,16 +94,7 @@ namespace AudioLooper
 
             if (msgtype == DisplayMessageType1.License_Expired)
             {
-                label1.Text = Localizer.Decrypt(Images.TrialVersionExpired);
-
-                this.button3.Enabled = false;
-                this.button3.Visible = false;
-                this.label8.Visible = false;
-                this.timer3.Enabled = false;
-
-                this.not.Visible = true;
-                this.not.Left = this.button3.Left;
-                this.not.Top = this.button3.Top;
+                ShowExpired();
             }
             else if (msgtype == DisplayMessageType1.License_N_Days_Remaining)
             {
@@ -222,16 +231,7 @@ namespace AudioLooper
                 {
                     // The trial has run out, so this uses the same layout as the License_Expired
                     // case.
-                    label1.Text = Localizer.Decrypt(Images.TrialVersionExpired);
-                    
-                    this.button3.Enabled = false;
-                    this.button3.Visible = false;
-                    this.label8.Visible = false;
-                    this.timer3.Enabled = false;
-
-                    this.not.Visible = true;
-                    this.not.Left = this.button3.Left;
-                    this.not.Top = this.button3.Top;
+                    ShowExpired();
                 }              
             }
         }
