@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Diagnostics;
 using System.Threading;
 using Microsoft.Win32;
-using System.Net.Sockets;
 using BApp2;
 using App.LogRotation;
 
