@@ -262,8 +262,7 @@ namespace AudioLooper
         {
             this.Visible = false;
 
-            frmAdeia r4 = new frmAdeia();
-            DialogResult drdr = r4.ShowDialog();
+            new frmAdeia().ShowDialog();
 
             if (RenMove)
                 this.Show();
@@ -381,8 +380,7 @@ namespace AudioLooper
         {
             this.Visible = false;
 
-            frmAdeia r4 = new frmAdeia();
-            DialogResult drdr = r4.ShowDialog();
+            new frmAdeia().ShowDialog();
 
             if (RenMove)
                 this.Show();
