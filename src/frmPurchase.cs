@@ -389,7 +389,7 @@ namespace AudioLooper
         /// <summary>
         /// Ends the message loop of the whole application, not just this dialog.
         /// </summary>
-        private void button2_Cancel(object sender, EventArgs e)
+        private void not_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
@@ -435,7 +435,7 @@ namespace AudioLooper
             resources.ApplyResources(this.not, "not");
             this.not.Name = "not";
             this.not.UseVisualStyleBackColor = true;
-            this.not.Click += new System.EventHandler(this.button2_Cancel);
+            this.not.Click += new System.EventHandler(this.not_Click);
             // 
             // btnStart_Seriale
             // 
