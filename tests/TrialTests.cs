@@ -14,7 +14,7 @@ using BApp2;
 namespace AudioLooper.Tests
 {
     /// <summary>
-    /// The trial dialog's jobs, through the program's own classes. Run with HOME set to a folder of
+    /// The trial dialog's behaviour, through the program's own classes. Run with HOME set to a folder of
     /// its own: the tests write the trial's registry key, which Mono keeps under HOME.
     /// </summary>
     [TestFixture]
