@@ -14,8 +14,8 @@ using BApp2;
 namespace AudioLooper.Tests
 {
     /// <summary>
-    /// The trial dialog's behaviour, through the program's own classes. Run with HOME set to a folder of
-    /// its own: the tests write the trial's registry key, which Mono keeps under HOME.
+    /// The trial dialog's behaviour, through the program's own classes. Run with HOME set to a
+    /// folder of its own: the tests write the trial's registry key, which Mono keeps under HOME.
     /// </summary>
     [TestFixture]
     public class TrialTests
